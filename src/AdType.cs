@@ -1,0 +1,17 @@
+/// <summary>
+/// Values are explicit integers, so renumbering would change what each stored or passed number
+/// means.
+/// </summary>
+public enum AdType
+{
+    Null = 0,
+    ShowBanner = 1,
+    CloseBanner = 2, 
+    ShowNativeBanner = 3,
+    CloseNativeBanner = 4,
+    ShowInterstitialAd = 5,
+    ShowReward = 6,
+    ShowFullScreenVideo = 7,
+    ShowNativeInterstitialAd = 8,
+    ShowSplashAd = 9,
+}
